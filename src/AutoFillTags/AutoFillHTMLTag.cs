@@ -1,6 +1,8 @@
+using System.Collections.Generic;
+
 namespace CalroTro.AutoFillTags
 {
-    public class AutoFillHTMLTags : AutoFillTag
+    public class AutoFillHTMLTag : AutoFillTag
     {
         private HasClosingTag hasClosingTag;
         public HasClosingTag HasClosingTag
@@ -9,20 +11,23 @@ namespace CalroTro.AutoFillTags
             set { hasClosingTag = value; }
         }
 
-        public AutoFillHTMLTags(string tag, TagType tagType, string tagInfo = "", HasClosingTag hasClosingTag = HasClosingTag.YES)
+        public List<AutoFillHTMLAttribute> AttributeList { get; }
+
+        public AutoFillHTMLTag(string tag, TagType tagType, string tagInfo = "", HasClosingTag hasClosingTag = HasClosingTag.YES)
         {
             this.Tag = tag;
             this.TagType = tagType;
             this.TagInfo = tagInfo;
             this.hasClosingTag = hasClosingTag;
+            AttributeList = new List<AutoFillHTMLAttribute>();
             GetCompleteTag();
         }
 
         public override void GetCompleteTag()
         {
-            // Only Block tags produce text, so any other TagType leaves completeTag empty.
+            // Only HTML tags produce text, so any other TagType leaves completeTag empty.
             this.completeTag = "";
-            if (TagType == TagType.Block)
+            if (TagType == TagType.HTML)
             {
                 if (hasClosingTag == HasClosingTag.NO)
                 {
