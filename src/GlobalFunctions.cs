@@ -15,9 +15,9 @@ namespace CalroTro
     {
         public static string GetApplicationPath()
         {
-            // CodeBase is a file: URI rather than a plain path. Uri.LocalPath turns the directory
-            // part back into a local path with backslashes.
-            return new Uri(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase)).LocalPath;
+            // CodeBase is a file: URI rather than a plain path. Uri.LocalPath turns it into a local
+            // path first, then the folder of that path is taken.
+            return System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
         }
 
         public static string GetAppDataPath(string appName)
