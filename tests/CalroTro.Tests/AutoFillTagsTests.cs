@@ -19,13 +19,18 @@ namespace CalroTro.Tests
             return Catalog.ListOfHTMLAttributes.Single(a => a.Tag == tag);
         }
 
+        private static void AssertCompletion(AutoFillTag entry, string completeTag, int carretPos)
+        {
+            Assert.Equal(completeTag, entry.CompleteTag);
+            Assert.Equal(carretPos, entry.CarretPos);
+        }
+
         [Fact]
         public void Hyperlink_OffersItsCompletionAndItsOwnAttributesBeforeTheGlobalOnes()
         {
             AutoFillHTMLTag a = HtmlTag("a");
 
-            Assert.Equal("a href=\"\"></a>", a.CompleteTag);
-            Assert.Equal(8, a.CarretPos);
+            AssertCompletion(a, "a href=\"\"></a>", 8);
             Assert.False(string.IsNullOrEmpty(a.TagInfo));
 
             string[] own = { "download", "href", "hreflang", "media", "rel", "target", "type" };
@@ -64,10 +69,7 @@ namespace CalroTro.Tests
         [InlineData("div", "div></div>", 4)]
         public void TagCompletion(string tag, string completeTag, int carretPos)
         {
-            AutoFillHTMLTag entry = HtmlTag(tag);
-
-            Assert.Equal(completeTag, entry.CompleteTag);
-            Assert.Equal(carretPos, entry.CarretPos);
+            AssertCompletion(HtmlTag(tag), completeTag, carretPos);
         }
 
         [Theory]
@@ -75,10 +77,7 @@ namespace CalroTro.Tests
         [InlineData("controls", "controls", 8)]
         public void AttributeCompletion_WithAndWithoutValue(string tag, string completeTag, int carretPos)
         {
-            AutoFillHTMLAttribute entry = Attribute(tag);
-
-            Assert.Equal(completeTag, entry.CompleteTag);
-            Assert.Equal(carretPos, entry.CarretPos);
+            AssertCompletion(Attribute(tag), completeTag, carretPos);
         }
 
         [Fact]
@@ -87,21 +86,14 @@ namespace CalroTro.Tests
             var datetime = Attribute("datetime").ValueList;
             string today = DateTime.Now.ToString("yyyy-MM-dd");
 
-            AutoFillAttributeValue todayValue = datetime.Single(v => v.Tag == "today");
-            Assert.Equal(today, todayValue.CompleteTag);
-            Assert.Equal(11, todayValue.CarretPos);
+            AssertCompletion(datetime.Single(v => v.Tag == "today"), today, 11);
 
             AutoFillAttributeValue todaynow = datetime.Single(v => v.Tag == "todaynow");
             Assert.Matches("^" + today + @"T\d\d:\d\d:\d\d$", todaynow.CompleteTag);
             Assert.Equal(20, todaynow.CarretPos);
 
-            AutoFillAttributeValue pattern = datetime.Single(v => v.Tag == "default");
-            Assert.Equal("YYYY-MM-DDThh:mm:ssTZD", pattern.CompleteTag);
-            Assert.Equal(23, pattern.CarretPos);
-
-            AutoFillAttributeValue ltr = Attribute("dir").ValueList.Single(v => v.Tag == "ltr");
-            Assert.Equal("ltr", ltr.CompleteTag);
-            Assert.Equal(3, ltr.CarretPos);
+            AssertCompletion(datetime.Single(v => v.Tag == "default"), "YYYY-MM-DDThh:mm:ssTZD", 23);
+            AssertCompletion(Attribute("dir").ValueList.Single(v => v.Tag == "ltr"), "ltr", 3);
         }
     }
 }
