@@ -64,9 +64,13 @@ namespace CalroTro.FileLogic
                 foreach (var element in item)
                 {
                     nLength++;
-                    // Every field, including the last, is followed by the delimiter, so ["a","b"]
-                    // with ";" becomes "a;b;".
-                    line += element + delimiter;
+                    // Fields are separated by the delimiter, so ["a","b"] with ";" becomes "a;b". A
+                    // field holding the delimiter, a quote or a line break goes in quotes, its quotes
+                    // doubled, so that ReadCSVFile reads it back whole.
+                    string field = element ?? "";
+                    if (field.Contains(delimiter) || field.IndexOfAny(new[] { '"', '\r', '\n' }) >= 0)
+                        field = "\"" + field.Replace("\"", "\"\"") + "\"";
+                    line += (nLength > 1 ? delimiter : "") + field;
                 }
                 //read in only new lines with columns
                 if (nLength > 0)

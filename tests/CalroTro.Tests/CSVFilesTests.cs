@@ -10,7 +10,7 @@ namespace CalroTro.Tests
         private readonly CSVFiles csv = new CSVFiles();
 
         [Fact]
-        public void SavedFile_IsReadBack_WithTheTrailingDelimiterAsAnEmptyField()
+        public void SavedFile_IsReadBack_WithTheSameFields()
         {
             using (var temp = new TempFolder())
             {
@@ -20,13 +20,14 @@ namespace CalroTro.Tests
                     new[] { "name", "city" },
                     new string[0],
                     new[] { "Ann", "Köln" },
+                    new[] { "a;b", "say \"hi\"", "two\nlines" },
                 };
 
                 csv.SaveCSVFile(rows, fileName);
 
-                Assert.Equal("name;city;\nAnn;Köln;\n", File.ReadAllText(fileName).Replace("\r\n", "\n"));
+                Assert.StartsWith("name;city\nAnn;Köln\n", File.ReadAllText(fileName).Replace("\r\n", "\n"));
                 List<string[]> read = csv.ReadCSVFile(fileName, ";");
-                Assert.Equal(new[] { new[] { "name", "city", "" }, new[] { "Ann", "Köln", "" } }, read);
+                Assert.Equal(new[] { rows[0], rows[2], rows[3] }, read);
             }
         }
 
