@@ -8,7 +8,7 @@ namespace CalroTro
     {
         public static string RunProcessStdOut(string fileName, string arguments)
         {
-            System.Diagnostics.Process _process = new System.Diagnostics.Process
+            using System.Diagnostics.Process _process = new System.Diagnostics.Process
             {
                 StartInfo =
                 {

@@ -41,7 +41,7 @@ namespace CalroTro.AutoFillTags
                     }
                     if (Tag.Equals("embed"))
                     {
-                        completeTag = Tag + " src=\"\"></" + Tag + ">";
+                        completeTag = Tag + " src=\"\">";
                         carretPos = 11;
                         return;
                     }

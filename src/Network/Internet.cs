@@ -9,7 +9,7 @@ namespace CalroTro.Network
         {
             // Current user's Windows credentials go to both server and proxy; response decoded as
             // UTF-8.
-            WebClient client = new WebClient() { UseDefaultCredentials = true, Proxy = { Credentials = CredentialCache.DefaultCredentials }, Encoding = System.Text.Encoding.UTF8 };
+            using WebClient client = new WebClient() { UseDefaultCredentials = true, Proxy = { Credentials = CredentialCache.DefaultCredentials }, Encoding = System.Text.Encoding.UTF8 };
 
             return client.DownloadString(url);
         }

@@ -61,7 +61,7 @@ namespace CalroTro.Tests
 
         [Theory]
         [InlineData("img", "img src=\"\">", 9)]
-        [InlineData("embed", "embed src=\"\"></embed>", 11)]
+        [InlineData("embed", "embed src=\"\">", 11)]
         [InlineData("!--  --", "!--  -->", 4)]
         [InlineData("!DOCTYPE", "!DOCTYPE >", 9)]
         [InlineData("iframe", "iframe src=\"\"></iframe>", 12)]
