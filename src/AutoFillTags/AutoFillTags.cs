@@ -142,10 +142,9 @@ namespace CalroTro.AutoFillTags
         private AutoFillHTMLTag samp = new AutoFillHTMLTag("samp", TagType.HTML, ResHTMLTagDescription.Samp, HasClosingTag.YES);
         private AutoFillHTMLTag script = new AutoFillHTMLTag("script", TagType.HTML, ResHTMLTagDescription.Script, HasClosingTag.YES);
         /// <summary>
-        /// The field is named selection, but the tag text is "section". Its description comes from
-        /// ResHTMLTagDescription.Selection.
+        /// Its description comes from ResHTMLTagDescription.Selection.
         /// </summary>
-        private AutoFillHTMLTag selection = new AutoFillHTMLTag("section", TagType.HTML, ResHTMLTagDescription.Selection, HasClosingTag.YES);
+        private AutoFillHTMLTag section = new AutoFillHTMLTag("section", TagType.HTML, ResHTMLTagDescription.Selection, HasClosingTag.YES);
         private AutoFillHTMLTag select = new AutoFillHTMLTag("select", TagType.HTML, ResHTMLTagDescription.Select, HasClosingTag.YES);
         private AutoFillHTMLTag small = new AutoFillHTMLTag("small", TagType.HTML, ResHTMLTagDescription.Small, HasClosingTag.YES);
         private AutoFillHTMLTag source = new AutoFillHTMLTag("source", TagType.HTML, ResHTMLTagDescription.Source, HasClosingTag.NO);
@@ -854,7 +853,7 @@ namespace CalroTro.AutoFillTags
             ListOfHTMLTags.Add(s);
             ListOfHTMLTags.Add(samp);
             ListOfHTMLTags.Add(script);
-            ListOfHTMLTags.Add(selection);
+            ListOfHTMLTags.Add(section);
             ListOfHTMLTags.Add(select);
             ListOfHTMLTags.Add(small);
             ListOfHTMLTags.Add(source);
@@ -1763,14 +1762,13 @@ namespace CalroTro.AutoFillTags
         {
             // 15 is only a starting size. The list grows to however many attributes are flagged
             // global, including the event handlers.
-            List<AutoFillHTMLAttribute> tempAttributes = new List<AutoFillHTMLAttribute>(15);
+            List<AutoFillHTMLAttribute> globalAttributes = new List<AutoFillHTMLAttribute>(15);
 
-            // The loop variable is named tag, but it holds an attribute.
-            foreach (AutoFillHTMLAttribute tag in ListOfHTMLAttributes)
+            foreach (AutoFillHTMLAttribute attribute in ListOfHTMLAttributes)
             {
-                if (tag.IsGlobalAttribute == IsGlobalAttribute.YES)
+                if (attribute.IsGlobalAttribute == IsGlobalAttribute.YES)
                 {
-                    tempAttributes.Add(tag);
+                    globalAttributes.Add(attribute);
                 }
             }
 
@@ -1778,7 +1776,7 @@ namespace CalroTro.AutoFillTags
             {
                 // Each tag gets the same attribute objects, not copies, so a tag's AttributeList
                 // can hold both its own attributes and every global one after them.
-                tag.AttributeList.AddRange(tempAttributes);
+                tag.AttributeList.AddRange(globalAttributes);
             }
         }
 
