@@ -49,11 +49,11 @@ namespace CalroTro
         public string GeneratePassword(int length)
         {
             string password = "";
-            bool notreal;
+            bool charAdded;
 
             for (int i = 0; i < length; i++)
             {
-                notreal = false;
+                charAdded = false;
 
                 // A category is drawn uniformly from 0 to 3, and a disallowed category is simply
                 // drawn again. Each allowed category is therefore equally likely. With only digits
@@ -67,28 +67,28 @@ namespace CalroTro
                     if (rnd == 0)
                     {
                         password += randomChar();
-                        notreal = true;
+                        charAdded = true;
                     }
 
                     if (rnd == 1 && capitalsAllowed)
                     {
                         password += randomCapitalChar();
-                        notreal = true;
+                        charAdded = true;
                     }
 
                     if (rnd == 2 && numbersAllowed)
                     {
                         password += randomNumberChar();
-                        notreal = true;
+                        charAdded = true;
                     }
 
                     if (rnd == 3 && specialCharsAllowed)
                     {
                         password += randomSpecialChar();
-                        notreal = true;
+                        charAdded = true;
                     }
 
-                } while (!notreal);
+                } while (!charAdded);
             }
 
             return password;
@@ -123,28 +123,28 @@ namespace CalroTro
         private string randomChar()
         {
             System.Threading.Thread.Sleep(5);
-            int rnd = Math.Abs(NextRandom(chars.Length));
+            int rnd = NextRandom(chars.Length);
             return chars.Substring(rnd, 1);
         }
 
         private string randomCapitalChar()
         {
             System.Threading.Thread.Sleep(5);
-            int rnd = Math.Abs(NextRandom(capitalChars.Length));
+            int rnd = NextRandom(capitalChars.Length);
             return capitalChars.Substring(rnd, 1);
         }
 
         private string randomNumberChar()
         {
             System.Threading.Thread.Sleep(5);
-            int rnd = Math.Abs(NextRandom(numberChars.Length));
+            int rnd = NextRandom(numberChars.Length);
             return numberChars.Substring(rnd, 1);
         }
 
         private string randomSpecialChar()
         {
             System.Threading.Thread.Sleep(5);
-            int rnd = Math.Abs(NextRandom(specialChars.Length));
+            int rnd = NextRandom(specialChars.Length);
             return specialChars.Substring(rnd, 1);
         }
     }
