@@ -88,7 +88,7 @@ namespace CalroTro.AutoFillTags
                 completeTag = Tag + "></" + Tag + ">";
                 // Tag.Length + 1 puts the cursor just after the opening ">", so for "div></div>"
                 // it is 4, between the two tags.
-                carretPos = (Tag.Length - 1) + 2;
+                carretPos = Tag.Length + 1;
                 
             }
         }
